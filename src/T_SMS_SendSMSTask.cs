@@ -101,7 +101,7 @@ namespace CallCenterApi.Model
 			get{return _periodstarttime1;}
 		}
 		/// <summary>
-		/// 任务执行结束时间2
+		/// 任务执行结束时间1
 		/// </summary>
 		public string PeriodEndTime1
 		{
